@@ -462,8 +462,8 @@ namespace FFCookieMan
                 lBaseDomain.Text = dr["host"].ToString();
                 lPath.Text = dr["path"].ToString();
                 lExpires.Text = ExtraClasses.UnixTimeStampToDateTime(Convert.ToInt64(dr["expiry"]), 1).ToString();
-                lLastAccessed.Text = ExtraClasses.UnixTimeStampToDateTime(Convert.ToInt64(dr["lastAccessed"]), 1000).ToString();
-                lCreationDate.Text = ExtraClasses.UnixTimeStampToDateTime(Convert.ToInt64(dr["creationTime"]), 1000).ToString();
+                lLastAccessed.Text = ExtraClasses.UnixTimeStampToDateTime(Convert.ToInt64(dr["lastAccessed"]), 1000000).ToString();
+                lCreationDate.Text = ExtraClasses.UnixTimeStampToDateTime(Convert.ToInt64(dr["creationTime"]), 1000000).ToString();
                 lSecure.Text = dr["isSecure"].ToString();
                 lHTTPOnly.Text = dr["isHttpOnly"].ToString();
                 lBrowserElement.Text = dr["inBrowserElement"].ToString();
