@@ -249,8 +249,6 @@ namespace FFCookieMan.Tests
             SelectCookies(".example.com", "sid", "lang");
             Reply(Answer(DialogResult.Cancel), Answer(DialogResult.OK));
             Click("bEditCookie");
-            Thread.Sleep(300);
-            Application.DoEvents();
             Assert.Equal(2, seen.Count);
             Assert.Equal("abc,en", Query(folder, "select group_concat(value) from moz_cookies where host = '.example.com'"));
         }
