@@ -38,7 +38,7 @@ namespace FFCookieMan
             {
                 MessageBox.Show(string.Format(Properties.Resources.noProfiles, profilepath, Environment.NewLine), Properties.Resources.noProfilesTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 profilepath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                var folderdialog = new FolderBrowserDialog();
+                using var folderdialog = new FolderBrowserDialog();
                 folderdialog.SelectedPath = profilepath;
                 if (folderdialog.ShowDialog(this) == DialogResult.OK)
                 {
@@ -59,7 +59,7 @@ namespace FFCookieMan
                 }
                 else
                 {
-                    var psd = new Form();
+                    using var psd = new Form();
                     psd.Text = Properties.Resources.selectProfile;
                     psd.FormBorderStyle = FormBorderStyle.FixedToolWindow;
                     psd.ShowInTaskbar = false;
@@ -184,7 +184,8 @@ namespace FFCookieMan
                 foreach (var file in files)
                 {
                     domain = Path.GetFileNameWithoutExtension(file);
-                    this.ilDomainIcons.Images.Add(domain, Image.FromFile(file));
+                    this.ilDomainIcons.Images.RemoveByKey(domain);
+                    this.ilDomainIcons.Images.Add(domain, Image.FromStream(new MemoryStream(File.ReadAllBytes(file))));
                 }
             }
         }
@@ -192,7 +193,7 @@ namespace FFCookieMan
         private void ProfileBrowse_Click(object sender, EventArgs e)
         {
             var button = sender as Button;
-            var ofd = new FolderBrowserDialog();
+            using var ofd = new FolderBrowserDialog();
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
                 // The dialog is built in code with no field for its list, so the list is found by
@@ -223,8 +224,8 @@ namespace FFCookieMan
             tvDomains.Nodes.Clear();
             lvCookies.Items.Clear();
 
-            var domains = new SQLiteCommand("select host from moz_cookies group by host order by host asc", ffconn);
-            var dr = domains.ExecuteReader();
+            using var domains = new SQLiteCommand("select host from moz_cookies group by host order by host asc", ffconn);
+            using var dr = domains.ExecuteReader();
 
             if (dr.HasRows)
             {
@@ -279,7 +280,11 @@ namespace FFCookieMan
             bg.DoWork += favicon_DoWork;
             bg.ProgressChanged += favicon_Progress;
             bg.RunWorkerCompleted += favicon_Completed;
-            bg.RunWorkerAsync();
+            // The worker gets its own copy of the nodes, so loading another profile meanwhile
+            // doesn't change the list it walks.
+            var nodes = new TreeNode[tvDomains.Nodes.Count];
+            tvDomains.Nodes.CopyTo(nodes, 0);
+            bg.RunWorkerAsync(nodes);
         }
 
         private void favicon_Completed(object sender, RunWorkerCompletedEventArgs e)
@@ -295,6 +300,11 @@ namespace FFCookieMan
                 }
             }
             springy1.Text = string.Empty;
+            // An exception in the worker ends the fetch; it is shown rather than dropped.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Icons not retrieved", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void favicon_DoWork(object sender, DoWorkEventArgs e)
@@ -302,7 +312,7 @@ namespace FFCookieMan
             var userdir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "icons");
             var path = string.Empty;
             var rand = new Random();
-            foreach (TreeNode node in tvDomains.Nodes)
+            foreach (TreeNode node in (TreeNode[])e.Argument)
             {
                 // A saved PNG named after the domain acts as a cache, so a domain is only fetched
                 // once across runs.
@@ -342,9 +352,9 @@ namespace FFCookieMan
         {
             var nodes = new List<DomainNode>();
             // Rows are grouped by host, so each distinct host yields one node.
-            var subdomains = new SQLiteCommand("select host, host from moz_cookies where host = :domain group by host order by host asc", ffconn);
+            using var subdomains = new SQLiteCommand("select host, host from moz_cookies where host = :domain group by host order by host asc", ffconn);
             subdomains.Parameters.Add(new SQLiteParameter(":domain", domain));
-            var dr = subdomains.ExecuteReader();
+            using var dr = subdomains.ExecuteReader();
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -415,13 +425,13 @@ namespace FFCookieMan
             {
                 sql = "select * from moz_cookies where host = :domain and host = :host";
             }
-            var cookies = new SQLiteCommand(sql, ffconn);
+            using var cookies = new SQLiteCommand(sql, ffconn);
             cookies.Parameters.Add(new SQLiteParameter(":domain", node.BaseDomain));
             if (!node.isRoot)
             {
                 cookies.Parameters.Add(new SQLiteParameter(":host", node.Host));
             }
-            var dr = cookies.ExecuteReader();
+            using var dr = cookies.ExecuteReader();
             if (dr.HasRows)
             {
                 while (dr.Read())
@@ -449,10 +459,10 @@ namespace FFCookieMan
             ClearCookieDetails();
             // The row is read again by id so the details show the database as it is now, not as it
             // was when the list was filled.
-            var cookie = new SQLiteCommand("select * from moz_cookies where id = :id", ffconn);
+            using var cookie = new SQLiteCommand("select * from moz_cookies where id = :id", ffconn);
             var c = lvi.Tag as Cookie;
             cookie.Parameters.Add(new SQLiteParameter(":id", c.ID));
-            var dr = cookie.ExecuteReader();
+            using var dr = cookie.ExecuteReader();
             if (dr.HasRows)
             {
                 dr.Read();
@@ -522,25 +532,28 @@ namespace FFCookieMan
                     // Items are removed from the list while looping over the selection.
                     foreach (ListViewItem lvi in lvCookies.SelectedItems)
                     {
-                        var del = new SQLiteCommand("delete from moz_cookies where id = :id", ffconn);
+                        using var del = new SQLiteCommand("delete from moz_cookies where id = :id", ffconn);
                         c = lvi.Tag as Cookie;
                         del.Parameters.Add(new SQLiteParameter(":id", c.ID));
                         del.ExecuteNonQuery();
                         lvCookies.Items.Remove(lvi);
                     }
+                    t.Commit();
+
                     // When the last cookie of a domain is deleted, its node is removed from the
                     // tree too.
                     if (lvCookies.Items.Count == 0)
                     {
                         tvDomains.Nodes.Remove(tvDomains.SelectedNode);
                     }
-
-                    t.Commit();
                 }
             }
             catch (Exception x)
             {
                 MessageBox.Show(string.Format(Properties.Resources.cantDelete, x.Message, Environment.NewLine), Properties.Resources.cantDeleteTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // Nothing was deleted, so the items taken off the list are read back from the
+                // database; the host's node is only removed after the commit.
+                PopulateList(tvDomains.SelectedNode as DomainNode);
             }
         }
         private void tableLayoutPanel1_Click(object sender, EventArgs e)
@@ -589,7 +602,12 @@ namespace FFCookieMan
                 {
                     try
                     {
-                        var sql = new SQLiteCommand("update moz_cookies set host = @baseDomain, name = @cookieName, value = @value, path = @path, expiry = @expiry, lastAccessed = @lastAccessed, creationTime = @creationTime, isSecure = @isSecure, isHttpOnly = @isHttpOnly, inBrowserElement = @inBrowserElement, sameSite = @sameSite where id = @id", ffconn);
+                        // Older cookie databases have no sameSite column, so it is only written when
+                        // present.
+                        using var columns = new SQLiteCommand("select * from moz_cookies limit 0", ffconn);
+                        using var columnsReader = columns.ExecuteReader();
+                        var sameSite = ExtraClasses.HasColumn(columnsReader, "sameSite") ? ", sameSite = @sameSite" : string.Empty;
+                        using var sql = new SQLiteCommand("update moz_cookies set host = @baseDomain, name = @cookieName, value = @value, path = @path, expiry = @expiry, lastAccessed = @lastAccessed, creationTime = @creationTime, isSecure = @isSecure, isHttpOnly = @isHttpOnly, inBrowserElement = @inBrowserElement" + sameSite + " where id = @id", ffconn);
                         sql.Parameters.Add(new SQLiteParameter("@baseDomain", editor.Domain));
                         sql.Parameters.Add(new SQLiteParameter("@cookieName", editor.CookieName));
                         sql.Parameters.Add(new SQLiteParameter("@value", editor.Value));
@@ -610,9 +628,9 @@ namespace FFCookieMan
                     }
                     // The row is read back even when the update failed, so the item and the
                     // details panel show what the database actually holds.
-                    var sql2 = new SQLiteCommand("select * from moz_cookies where id = @id", ffconn);
+                    using var sql2 = new SQLiteCommand("select * from moz_cookies where id = @id", ffconn);
                     sql2.Parameters.Add(new SQLiteParameter("@id", editor.ID));
-                    var dr = sql2.ExecuteReader();
+                    using var dr = sql2.ExecuteReader();
                     dr.Read();
                     lvi.Tag = new Cookie(dr);
                     LoadCookie(lvi);

@@ -254,16 +254,16 @@ namespace FFCookieMan.Tests
         }
 
         [Fact]
-        public void EditOnADatabaseWithoutSameSiteFails()
+        public void EditOnADatabaseWithoutSameSiteWritesTheValue()
         {
             var folder = MakeProfile("abc.default", false);
             Start();
             SelectCookies("shop.test", "cart");
             Reply(f => { ((EditCookie)f).Value = "4"; f.DialogResult = DialogResult.OK; }, Answer(DialogResult.OK));
             Click("bEditCookie");
-            Assert.Equal("Update failed", seen.Last());
-            Assert.Equal("3", Query(folder, "select value from moz_cookies where name = 'cart'"));
-            Assert.Equal("3", Field<TextBox>("lValue").Text);
+            Assert.Single(seen);
+            Assert.Equal("4", Query(folder, "select value from moz_cookies where name = 'cart'"));
+            Assert.Equal("4", Field<TextBox>("lValue").Text);
         }
 
         [Fact]
