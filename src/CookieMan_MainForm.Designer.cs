@@ -753,7 +753,7 @@ namespace FFCookieMan
             this.Name = "CookieMan_MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Firefox CookieMan";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.CookieMan_MainForm_Load);
             this.toolBar.ResumeLayout(false);
             this.toolBar.PerformLayout();
             this.splitContainer1.Panel1.ResumeLayout(false);

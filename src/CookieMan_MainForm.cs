@@ -370,7 +370,7 @@ namespace FFCookieMan
             return nodes.ToArray();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void CookieMan_MainForm_Load(object sender, EventArgs e)
         {
             var args = Environment.GetCommandLineArgs();
             foreach(string arg in args)
