@@ -80,7 +80,7 @@ namespace FFCookieMan
             this.lLoadedProfile = new System.Windows.Forms.Label();
             this.tt = new System.Windows.Forms.ToolTip(this.components);
             this.statusCount = new System.Windows.Forms.ToolStripStatusLabel();
-            this.springy1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusIcons = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusSelected = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusBar = new System.Windows.Forms.StatusStrip();
             this.statusCookies = new System.Windows.Forms.ToolStripStatusLabel();
@@ -660,11 +660,11 @@ namespace FFCookieMan
             this.statusCount.Name = "statusCount";
             this.statusCount.Size = new System.Drawing.Size(0, 17);
             // 
-            // springy1
+            // statusIcons
             // 
-            this.springy1.Name = "springy1";
-            this.springy1.Size = new System.Drawing.Size(763, 17);
-            this.springy1.Spring = true;
+            this.statusIcons.Name = "statusIcons";
+            this.statusIcons.Size = new System.Drawing.Size(763, 17);
+            this.statusIcons.Spring = true;
             // 
             // statusSelected
             // 
@@ -677,7 +677,7 @@ namespace FFCookieMan
             this.statusBar.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.statusBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statusCount,
-            this.springy1,
+            this.statusIcons,
             this.statusCookies,
             this.statusSelected});
             this.statusBar.Location = new System.Drawing.Point(0, 442);
@@ -814,7 +814,7 @@ namespace FFCookieMan
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ColumnHeader columnHeader4;
         private System.Windows.Forms.ToolStripStatusLabel statusCount;
-        private System.Windows.Forms.ToolStripStatusLabel springy1;
+        private System.Windows.Forms.ToolStripStatusLabel statusIcons;
         private System.Windows.Forms.ToolStripStatusLabel statusSelected;
         private System.Windows.Forms.StatusStrip statusBar;
         private System.Windows.Forms.ToolStripStatusLabel statusCookies;

@@ -299,7 +299,7 @@ namespace FFCookieMan
                     sub.SelectedImageKey = sub.ImageKey = node.ImageKey;
                 }
             }
-            springy1.Text = string.Empty;
+            statusIcons.Text = string.Empty;
             // An exception in the worker ends the fetch; it is shown rather than dropped.
             if (e.Error != null)
             {
@@ -345,7 +345,7 @@ namespace FFCookieMan
             }
             ilDomainIcons.Images.Add(img.Tag.ToString(), img);
             tvDomains.Refresh();
-            springy1.Text = string.Format("Retrieved icon for {0}", img.Tag);
+            statusIcons.Text = string.Format("Retrieved icon for {0}", img.Tag);
         }
 
         private DomainNode[] GetSubDomains(string domain)
