@@ -180,10 +180,9 @@ namespace FFCookieMan
             if (Directory.Exists(userdir))
             {
                 var files = Directory.GetFiles(userdir, "*.png");
-                var domain = string.Empty;
                 foreach (var file in files)
                 {
-                    domain = Path.GetFileNameWithoutExtension(file);
+                    var domain = Path.GetFileNameWithoutExtension(file);
                     this.ilDomainIcons.Images.RemoveByKey(domain);
                     this.ilDomainIcons.Images.Add(domain, Image.FromStream(new MemoryStream(File.ReadAllBytes(file))));
                 }
@@ -310,13 +309,12 @@ namespace FFCookieMan
         private void favicon_DoWork(object sender, DoWorkEventArgs e)
         {
             var userdir = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "icons");
-            var path = string.Empty;
             var rand = new Random();
             foreach (TreeNode node in (TreeNode[])e.Argument)
             {
                 // A saved PNG named after the domain acts as a cache, so a domain is only fetched
                 // once across runs.
-                path = Path.Combine(userdir, node.Text + ".png");
+                var path = Path.Combine(userdir, node.Text + ".png");
                 Image fi;
                 if (!File.Exists(path))
                 {
@@ -528,12 +526,11 @@ namespace FFCookieMan
                 // it back.
                 using (var t = ffconn.BeginTransaction())
                 {
-                    Cookie c;
                     // Items are removed from the list while looping over the selection.
                     foreach (ListViewItem lvi in lvCookies.SelectedItems)
                     {
                         using var del = new SQLiteCommand("delete from moz_cookies where id = :id", ffconn);
-                        c = lvi.Tag as Cookie;
+                        var c = lvi.Tag as Cookie;
                         del.Parameters.Add(new SQLiteParameter(":id", c.ID));
                         del.ExecuteNonQuery();
                         lvCookies.Items.Remove(lvi);
@@ -579,12 +576,11 @@ namespace FFCookieMan
         private void EditCookie()
         {
             var editor = new EditCookie();
-            Cookie cookie;
             // One editor dialog is shown per selected cookie, reusing the same form; cancelling
             // stops the rest.
             foreach (ListViewItem lvi in lvCookies.SelectedItems)
             {
-                cookie = lvi.Tag as Cookie;
+                var cookie = lvi.Tag as Cookie;
                 editor.ID = cookie.ID;
                 editor.CookieName = cookie.CookieName;
                 editor.Value = cookie.Value;
