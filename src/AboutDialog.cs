@@ -10,7 +10,7 @@ namespace FFCookieMan
         {
             InitializeComponent();
             var assembly = Assembly.GetExecutingAssembly();
-            var product = (AssemblyProductAttribute)assembly.GetCustomAttribute(typeof(AssemblyProductAttribute));
+            var product = assembly.GetCustomAttribute<AssemblyProductAttribute>();
             lProduct.Text = string.Format("{0}{1}Version {2}", product.Product, Environment.NewLine, assembly.GetName().Version);
         }
     }
